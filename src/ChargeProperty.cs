@@ -6,25 +6,6 @@ using UnityEngine;
 
 #region 用于表示武林荣耀中战力Detail榜的单个项
 
-/// <summary>
-/// One leaderboard entry. WulinRankType is a single byte, so it holds only values 0 to 255.
-/// ReachTime is signed 64-bit.
-/// </summary>
-[System.Serializable]
-public struct WulinDetailRankProperty
-{
-    public UInt64 PlayerID;
-    public string PlayerName;
-    public Int32 PlayerLevel;
-    /*展示英雄*/
-    public UInt32 ShowHeroID;
-    /*荣耀类型*/
-    public byte WulinRankType;
-    /*对应部队/武魂/天赋 分数*/
-    public Int32 WulinRankValue;
-    /*达到时间*/
-    public Int64 ReachTime;
-}
 #region serializer
 /// <summary>
 /// The string name sits between the fixed-width fields. A reader must consume it in exactly this
@@ -149,23 +130,6 @@ public static class WulinDetailRankPropertySerializer
 
 #region 用于表示武林荣耀中武林大师榜的单个项
 
-/// <summary>
-/// Like the detail rank entry but without the rank-type byte. The two layouts are not
-/// interchangeable on the wire.
-/// </summary>
-[System.Serializable]
-public struct WulinMasterRankProperty
-{
-    public UInt64 PlayerID;
-    public string PlayerName;
-    public Int32 PlayerLevel;
-    /*展示英雄*/
-    public UInt32 ShowHeroID;
-    /*武魂继承分数*/
-    public Int32 WulinMasterScore;
-    /*达到时间*/
-    public Int64 ReachTime;
-}
 #region serializer
 /// <summary>
 /// Order is ID, name, level, hero, score, time. It must match the reader below.

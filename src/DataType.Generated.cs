@@ -2,10 +2,7 @@
 //     g--生成的，不要改
 //</auto-generated>
 using System.Collections.Generic;
-using vnxlua;
 using UnityEngine;
-using AppEvent;
-using Vexe.Render;
 #pragma warning disable 1591
 
 public static class EscortRankPropertySerializer

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// DayChargeRewardNode is the 32-bit MinValue followed by a nested reward list written by

@@ -5,19 +5,6 @@ using UnityEngine;
 
 
 #region 用于表示兑换节点
-/// <summary>
-/// One exchange entry: two required item sets and one resulting item set, plus an ID and Times. All
-/// three item sets are always written, even when one is unused.
-/// </summary>
-[System.Serializable]
-public struct ExchangeNodeProperty
-{
-    public UInt32 ID;
-    public UInt32 Times;
-    public RewardItemsProperty NeedItem1;
-    public RewardItemsProperty NeedItem2;
-    public RewardItemsProperty GetItem;
-}
 
 #region serializer
 /// <summary>

@@ -7,20 +7,6 @@ using UnityEngine;
 #region 单笔充值相关
 
 #region 用于表示单笔充值奖励项
-/// <summary>
-/// One reward tier for a single top-up. RewardTimes is the claim limit for this tier, and
-/// RewardList is written as one nested list value.
-/// </summary>
-[System.Serializable]
-public struct SingleChargeRewardProperty
-{
-    /*档次对应的充值Id*/
-    public UInt32 ChargeID;
-    /*可以领取几次*/
-    public UInt32 RewardTimes;
-    /*奖励物品列表*/
-    public RewardItemsListProperty RewardList;
-}
 #region serializer
 /// <summary>
 /// ChargeID, then RewardTimes, then the reward list. The nested list carries its own layout through
@@ -123,19 +109,6 @@ public static class SingleChargeRewardPropertySerializer
 
 
 #region 用于表示玩家的单笔充值领取情况
-/// <summary>
-/// A player's claim state for a tier. Both fields are unsigned, so neither can go below zero.
-/// Nothing here enforces that HadRewardTimes stays at or below CanRewardTimes.
-/// </summary>
-[System.Serializable]
-public struct PlayerSingleChargeRewardProperty
-{
-    /*可以领取的次数*/
-    public UInt32 CanRewardTimes;
-
-    /* 已经领取的次数 */
-    public UInt32 HadRewardTimes;
-}
 #region serializer
 /// <summary>
 /// CanRewardTimes is written before HadRewardTimes. Swapping them would swap the meanings on the
@@ -236,17 +209,6 @@ public static class PlayerSingleChargeRewardPropertySerializer
 #region 每日消费
 
 #region 用于表示每日消费记录
-/// <summary>
-/// A daily consumption record. It reuses the daily top-up node list type and its serializer, so its
-/// wire layout is the same as that list.
-/// </summary>
-[System.Serializable]
-public struct DayConsumeRewardDataProperty
-{
-    public ActionHeaderProperty ActionHeader;
-
-    public DayChargeRewardNodeListProperty DayChargeRewardList;
-}
 #region serializer
 /// <summary>
 /// Header first, then the node list, in both directions.
@@ -344,43 +306,6 @@ public static class DayConsumeRewardDataPropertySerializer
 #endregion 
 
 #region 限时充值礼包
-/// <summary>
-/// A time-limited gift pack. It mixes fixed-width integers, two strings and a one-byte State, so
-/// the field order fixes where each variable-length string sits.
-/// </summary>
-[System.Serializable]
-public struct LevelLimitChargeGiftDataProperty
-{
-    /*活动编号*/
-    public UInt32 ActionType;
-
-    /*礼包Id*/
-    public UInt32 ID;
-
-    /*名字*/
-    public string Name;
-
-    /*描述*/
-    public string Note;
-
-    /*状态*/
-    public byte State;
-
-    /*限制等级*/
-    public UInt32 Level;
-
-    /*限时时间*/
-    public UInt32 LimitTimeSeconds;
-
-    /*充值礼包Id*/
-    public UInt32 ChargeID;
-
-    /*充值金额*/
-    public UInt32 ChargeRMB;
-
-    /*奖励项*/
-    public RewardItemsListProperty RewardItemsList;
-}
 #region serializer
 /// <summary>
 /// Wire order follows the field declarations exactly. A field inserted anywhere shifts everything
@@ -519,15 +444,6 @@ public static class LevelLimitChargeGiftDataPropertySerializer
 #endregion 
 
 #region 帮派科技等级和经验
-/// <summary>
-/// Guild tech level and experience. Both are signed 32-bit values and are written in that order.
-/// </summary>
-[System.Serializable]
-public struct FactionTechProperty
-{
-    public Int32 TechLevel;
-    public Int32 TechExp;
-}
 #region serializer
 public static class FactionTechPropertySerializer
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Games.GlobeDefine;
 using UnityEngine;
 ////////////////////////////////////////////////
 ///WARNING:本文件自动从FactionInfo生成，请不要修改///

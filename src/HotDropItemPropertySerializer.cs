@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// HotDropItemProperty carries a single field, DropTypeID, written as an unsigned 32-bit value.

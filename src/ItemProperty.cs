@@ -1,8 +1,3 @@
-using HeroDataCenter;
-using HeroMessage;
-using HeroProto.Network;
-using HeroProto.Network.Property;
-using HeroUnit;
 using System;
 using System.Xml;
 using UnityEngine;

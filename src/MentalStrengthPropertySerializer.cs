@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// MentalStrengthProperty layout is the 64-bit MentalID then the 32-bit StrengthLevel; readers must

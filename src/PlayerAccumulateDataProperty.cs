@@ -6,16 +6,6 @@ using UnityEngine;
 
 #region 用于表示玩家在所有浮动活动中积累的属性
 
-/// <summary>
-/// LastAccumulateTime is 64-bit and TotalAccumulateValue is 32-bit. Changing either width changes
-/// the wire size and shifts every later field.
-/// </summary>
-[System.Serializable]
-public struct PlayerAccumulateDataProperty
-{
-    public UInt64 LastAccumulateTime;
-    public UInt32 TotalAccumulateValue;
-}
 
 #region serializer
 /// <summary>

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// PlayerDayChargeProperty is written as the 64-bit LastChargeTime followed by the 32-bit

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// PlayerDayConsumeProperty layout: the 64-bit LastConsumeTime, then the 32-bit TotalDayConsume,

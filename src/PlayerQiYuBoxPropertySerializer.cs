@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// PlayerQiYuBoxProperty is the signed 64-bit LastBoxReceiveTime then the signed 32-bit

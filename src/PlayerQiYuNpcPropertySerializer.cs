@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// PlayerQiYuNpcProperty has the same widths as PlayerQiYuBoxProperty: a signed 64-bit time then a

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// Writes and reads PlayerRechargeProperty records; every Append and Read pair here must visit the

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// PlayerTitleProperty is the 32-bit TitleID followed by the 64-bit TitleLifeTime, the reverse of

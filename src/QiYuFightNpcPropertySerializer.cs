@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// QiYuFightNpcProperty follows the treasure box layout minus BoxType, and uses FightCount in place

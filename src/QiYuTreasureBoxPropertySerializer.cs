@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// QiYuTreasureBoxProperty has six fields; BoxCreateTime is signed 64-bit and BoxType a single byte

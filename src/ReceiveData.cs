@@ -1,4 +1,3 @@
-using HappyLord;
 /// <summary>
 /// Holds one stronghold record from the server. Each field reads its value from the stream in the
 /// order the fields are started, so that order must match the sender's layout.

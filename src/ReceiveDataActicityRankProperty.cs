@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// The period is given by two signed 64-bit times; nothing here checks that EndTime comes after

@@ -1,4 +1,3 @@
-using ViNet;
 
 /// <summary>
 /// Receive-side mirror of one team fight member. Each member is read from the stream, in

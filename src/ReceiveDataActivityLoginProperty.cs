@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// Single-leaf node; its one unsigned byte takes values 0 to 255.

@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// Seven-field player summary; the string name sits second, between the two 64-bit fields.

@@ -1,7 +1,5 @@
 #pragma warning disable 0219
 
-using HLBinaryCoder.CODER;
-using HLBinaryData.DATA;
 
 /// <summary>
 /// Daily first-charge status: the amount charged, the recharge count and a flag for the final

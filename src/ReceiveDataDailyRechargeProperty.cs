@@ -1,7 +1,5 @@
 #pragma warning disable 0219
 
-using HLBinaryCoder.CODER;
-using HLBinaryData.DATA;
 
 /// <summary>
 /// Daily recharge event record: its ID, its texts, its time window and two reward lists.

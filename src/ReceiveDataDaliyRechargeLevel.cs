@@ -1,7 +1,5 @@
 #pragma warning disable 0219
 
-using HLBinaryCoder.CODER;
-using HLBinaryData.DATA;
 
 /// <summary>
 /// One daily recharge tier: a minimum and maximum amount, and the rewards for that tier.

@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// The wire order puts the two strings before the two 64-bit times, so a string read that fails to

@@ -1,7 +1,5 @@
 #pragma warning disable 0219
 
-using HLBinaryCoder.CODER;
-using HLBinaryData.DATA;
 
 /// <summary>
 /// Receive node for one escort enemy. Its field order is not the same as the escort task record, so

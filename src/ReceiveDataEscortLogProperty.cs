@@ -1,7 +1,5 @@
 #pragma warning disable 0219
 
-using HLBinaryCoder.CODER;
-using HLBinaryData.DATA;
 
 /// <summary>
 /// Receive node for one escort log entry. The nested reward list is read last, after all the scalar

@@ -1,4 +1,3 @@
-using ProtocolPacket;
 
 /// <summary>
 /// Receiver for one login reward entry. It holds a single byte-wide state field read from the

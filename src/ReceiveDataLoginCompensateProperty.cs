@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// Holds two signed totals, two signed-byte flags and a 64-bit reset time.

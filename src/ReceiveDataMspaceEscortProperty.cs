@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// Ten-leaf escort state; NextPostion is a vector node and counts as one leaf in SIZE.

@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// Pairs a signed 64-bit time with a signed byte flag, read in that order.

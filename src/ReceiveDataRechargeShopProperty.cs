@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// Same field layout as the double-reward node: type, two strings, start time, end time.

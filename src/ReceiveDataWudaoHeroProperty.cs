@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// Hero record holding an id, the remaining HP and a nested three-slot cooldown list.

@@ -1,5 +1,3 @@
-using HayUtility;
-using HayUtility.Debug;
 
 /// <summary>
 /// Fixed three-slot node whose elements are read from the stream in slot order 0, 1, 2, so the

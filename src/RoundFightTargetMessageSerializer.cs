@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// RoundFightTargetMessage holds nine fields in a fixed order; Append and both Read forms must stay

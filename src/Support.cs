@@ -1,15 +1,17 @@
 using UnityEngine;
+using System;
 using System.Collections.Generic;
 /// <summary>
+/// LastAccumulateTime is 64-bit and TotalAccumulateValue is 32-bit. Changing either width changes
+/// the wire size and shifts every later field.
 /// The ids are static readonly fields rather than const, so they are read at run time and are not
 /// copied into callers at compile time.
 /// </summary>
+[System.Serializable]
 public struct PlayerAccumulateDataProperty
 {
-
-    public ulong LastAccumulateTime;
-    public uint TotalAccumulateValue;
-
+    public UInt64 LastAccumulateTime;
+    public UInt32 TotalAccumulateValue;
 
     /// <summary>
     /// Each record carries a pair of type ids, with the list id one above the single id. For
@@ -17,7 +19,6 @@ public struct PlayerAccumulateDataProperty
     /// </summary>
     public static readonly uint TUPLE_TYPE = 20396u;
     public static readonly uint TUPLE_LIST_TYPE = 20397u;
-    
 }
 /// <summary>
 /// Serializes Int8Property by its Value field. The binary form is an int count followed by each
@@ -534,116 +535,162 @@ public static class UInt32PropertySerializer
     }
 }
 /// <summary>
+/// One exchange entry: two required item sets and one resulting item set, plus an ID and Times. All
+/// three item sets are always written, even when one is unused.
 /// Type ids 20398 and 20399 continue the numbering from the record above.
 /// </summary>
+[System.Serializable]
 public struct ExchangeNodeProperty
 {
-
-    public uint ID;
-    public uint Times;
+    public UInt32 ID;
+    public UInt32 Times;
     public RewardItems NeedItem1;
     public RewardItems NeedItem2;
     public RewardItems GetItem;
 
-
     public static readonly uint TUPLE_TYPE = 20398u;
     public static readonly uint TUPLE_LIST_TYPE = 20399u;
-    
 }
+/// <summary>
+/// One leaderboard entry. WulinRankType is a single byte, so it holds only values 0 to 255.
+/// ReachTime is signed 64-bit.
+/// </summary>
+[System.Serializable]
 public struct WulinDetailRankProperty
 {
-
-    public ulong PlayerID;
+    public UInt64 PlayerID;
     public string PlayerName;
-    public int PlayerLevel;
-    public uint ShowHeroID;
+    public Int32 PlayerLevel;
+    /*展示英雄*/
+    public UInt32 ShowHeroID;
+    /*荣耀类型*/
     public byte WulinRankType;
-    public int WulinRankValue;
-    public long ReachTime;
-
+    /*对应部队/武魂/天赋 分数*/
+    public Int32 WulinRankValue;
+    /*达到时间*/
+    public Int64 ReachTime;
 
     public static readonly uint TUPLE_TYPE = 20400u;
     public static readonly uint TUPLE_LIST_TYPE = 20401u;
-    
 }
+/// <summary>
+/// Like the detail rank entry but without the rank-type byte. The two layouts are not
+/// interchangeable on the wire.
+/// </summary>
+[System.Serializable]
 public struct WulinMasterRankProperty
 {
-
-    public ulong PlayerID;
+    public UInt64 PlayerID;
     public string PlayerName;
-    public int PlayerLevel;
-    public uint ShowHeroID;
-    public int WulinMasterScore;
-    public long ReachTime;
-
+    public Int32 PlayerLevel;
+    /*展示英雄*/
+    public UInt32 ShowHeroID;
+    /*武魂继承分数*/
+    public Int32 WulinMasterScore;
+    /*达到时间*/
+    public Int64 ReachTime;
 
     public static readonly uint TUPLE_TYPE = 20402u;
     public static readonly uint TUPLE_LIST_TYPE = 20403u;
-    
 }
+/// <summary>
+/// One reward tier for a single top-up. RewardTimes is the claim limit for this tier, and
+/// RewardList is written as one nested list value.
+/// </summary>
+[System.Serializable]
 public struct SingleChargeRewardProperty
 {
-
-    public uint ChargeID;
-    public uint RewardTimes;
+    /*档次对应的充值Id*/
+    public UInt32 ChargeID;
+    /*可以领取几次*/
+    public UInt32 RewardTimes;
+    /*奖励物品列表*/
     public RewardItemsList RewardList;
-
 
     public static readonly uint TUPLE_TYPE = 20404u;
     public static readonly uint TUPLE_LIST_TYPE = 20405u;
-    
 }
+/// <summary>
+/// A player's claim state for a tier. Both fields are unsigned, so neither can go below zero.
+/// Nothing here enforces that HadRewardTimes stays at or below CanRewardTimes.
+/// </summary>
+[System.Serializable]
 public struct PlayerSingleChargeRewardProperty
 {
+    /*可以领取的次数*/
+    public UInt32 CanRewardTimes;
 
-    public uint CanRewardTimes;
-    public uint HadRewardTimes;
-
+    /* 已经领取的次数 */
+    public UInt32 HadRewardTimes;
 
     public static readonly uint TUPLE_TYPE = 20406u;
     public static readonly uint TUPLE_LIST_TYPE = 20407u;
-    
 }
+/// <summary>
+/// A daily consumption record. It reuses the daily top-up node list type and its serializer, so its
+/// wire layout is the same as that list.
+/// </summary>
+[System.Serializable]
 public struct DayConsumeRewardDataProperty
 {
-
     public ActionHeaderProperty ActionHeader;
-    public DayChargeRewardNodeList DayChargeRewardList;
 
+    public DayChargeRewardNodeList DayChargeRewardList;
 
     public static readonly uint TUPLE_TYPE = 20408u;
     public static readonly uint TUPLE_LIST_TYPE = 20409u;
-    
 }
+/// <summary>
+/// A time-limited gift pack. It mixes fixed-width integers, two strings and a one-byte State, so
+/// the field order fixes where each variable-length string sits.
+/// </summary>
+[System.Serializable]
 public struct LevelLimitChargeGiftDataProperty
 {
+    /*活动编号*/
+    public UInt32 ActionType;
 
-    public uint ActionType;
-    public uint ID;
+    /*礼包Id*/
+    public UInt32 ID;
+
+    /*名字*/
     public string Name;
-    public string Note;
-    public byte State;
-    public uint Level;
-    public uint LimitTimeSeconds;
-    public uint ChargeID;
-    public uint ChargeRMB;
-    public RewardItemsList RewardItemsList;
 
+    /*描述*/
+    public string Note;
+
+    /*状态*/
+    public byte State;
+
+    /*限制等级*/
+    public UInt32 Level;
+
+    /*限时时间*/
+    public UInt32 LimitTimeSeconds;
+
+    /*充值礼包Id*/
+    public UInt32 ChargeID;
+
+    /*充值金额*/
+    public UInt32 ChargeRMB;
+
+    /*奖励项*/
+    public RewardItemsList RewardItemsList;
 
     public static readonly uint TUPLE_TYPE = 20410u;
     public static readonly uint TUPLE_LIST_TYPE = 20411u;
-    
 }
+/// <summary>
+/// Guild tech level and experience. Both are signed 32-bit values and are written in that order.
+/// </summary>
+[System.Serializable]
 public struct FactionTechProperty
 {
-
-    public int TechLevel;
-    public int TechExp;
-
+    public Int32 TechLevel;
+    public Int32 TechExp;
 
     public static readonly uint TUPLE_TYPE = 20412u;
     public static readonly uint TUPLE_LIST_TYPE = 20413u;
-    
 }
 public struct FactionSpaceProperty
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Vectrosity;
-using ProtoBuf;
 
 /// <summary>
 /// SwordTopRankMessage layout: 64-bit PlayerID, string PlayerName, then PlayerLevel, ServantID and

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Logic_Common_Item_Define;
 /// <summary>
 /// Holds one festival exchange entry as received from the server: an ID, a times value, the items
 /// required and the items granted. Each field is a receive-data wrapper, and the node owns all of
