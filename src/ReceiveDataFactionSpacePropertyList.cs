@@ -1,0 +1,110 @@
+/// <summary>
+/// Fixed list of ten faction dungeon records, Element0 to Element9, read in that order with no count.
+/// </summary>
+public class ReceiveDataFactionSpacePropertyList : ViReceiveDataNode
+{
+    public ReceiveDataFactionSpaceProperty Element0 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element1 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element2 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element3 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element4 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element5 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element6 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element7 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element8 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpaceProperty Element9 = new ReceiveDataFactionSpaceProperty();
+    public ReceiveDataFactionSpacePropertyList()
+    {
+    }
+    /// <summary>
+    /// 10 elements at 7 leaf values each: 10 × 7 = 70.
+    /// </summary>
+    public static readonly int SIZE = 70;
+    public override void Start(byte channel, ViIStream IS, ViEntity entity)
+    {
+        Element0.Start(channel, IS, entity); Element0.Parent = this;
+        Element1.Start(channel, IS, entity); Element1.Parent = this;
+        Element2.Start(channel, IS, entity); Element2.Parent = this;
+        Element3.Start(channel, IS, entity); Element3.Parent = this;
+        Element4.Start(channel, IS, entity); Element4.Parent = this;
+        Element5.Start(channel, IS, entity); Element5.Parent = this;
+        Element6.Start(channel, IS, entity); Element6.Parent = this;
+        Element7.Start(channel, IS, entity); Element7.Parent = this;
+        Element8.Start(channel, IS, entity); Element8.Parent = this;
+        Element9.Start(channel, IS, entity); Element9.Parent = this;
+    }
+    public override void Start(ushort channelMask, ViIStream IS, ViEntity entity)
+    {
+        Element0.Start(channelMask, IS, entity); Element0.Parent = this;
+        Element1.Start(channelMask, IS, entity); Element1.Parent = this;
+        Element2.Start(channelMask, IS, entity); Element2.Parent = this;
+        Element3.Start(channelMask, IS, entity); Element3.Parent = this;
+        Element4.Start(channelMask, IS, entity); Element4.Parent = this;
+        Element5.Start(channelMask, IS, entity); Element5.Parent = this;
+        Element6.Start(channelMask, IS, entity); Element6.Parent = this;
+        Element7.Start(channelMask, IS, entity); Element7.Parent = this;
+        Element8.Start(channelMask, IS, entity); Element8.Parent = this;
+        Element9.Start(channelMask, IS, entity); Element9.Parent = this;
+    }
+    public override void End(ViEntity entity)
+    {
+        Element0.End(entity);
+        Element1.End(entity);
+        Element2.End(entity);
+        Element3.End(entity);
+        Element4.End(entity);
+        Element5.End(entity);
+        Element6.End(entity);
+        Element7.End(entity);
+        Element8.End(entity);
+        Element9.End(entity);
+        base.End(entity);
+    }
+    public override void Clear()
+    {
+        Element0.Clear();
+        Element1.Clear();
+        Element2.Clear();
+        Element3.Clear();
+        Element4.Clear();
+        Element5.Clear();
+        Element6.Clear();
+        Element7.Clear();
+        Element8.Clear();
+        Element9.Clear();
+        base.Clear();
+    }
+    public void RegisterTo(ushort channelMask, ViReceiveProperty property)
+    {
+        Element0.RegisterTo(channelMask, property);
+        Element1.RegisterTo(channelMask, property);
+        Element2.RegisterTo(channelMask, property);
+        Element3.RegisterTo(channelMask, property);
+        Element4.RegisterTo(channelMask, property);
+        Element5.RegisterTo(channelMask, property);
+        Element6.RegisterTo(channelMask, property);
+        Element7.RegisterTo(channelMask, property);
+        Element8.RegisterTo(channelMask, property);
+        Element9.RegisterTo(channelMask, property);
+    }
+    public override void StartByArray()
+    {
+        RegisterTo(ViConstValueDefine.MAX_UINT16, this);
+    }
+
+    public static implicit operator FactionSpacePropertyList(ReceiveDataFactionSpacePropertyList data)
+    {
+        FactionSpacePropertyList ret = new FactionSpacePropertyList();
+        ret.Element0 = (FactionSpaceProperty)(data.Element0);
+        ret.Element1 = (FactionSpaceProperty)(data.Element1);
+        ret.Element2 = (FactionSpaceProperty)(data.Element2);
+        ret.Element3 = (FactionSpaceProperty)(data.Element3);
+        ret.Element4 = (FactionSpaceProperty)(data.Element4);
+        ret.Element5 = (FactionSpaceProperty)(data.Element5);
+        ret.Element6 = (FactionSpaceProperty)(data.Element6);
+        ret.Element7 = (FactionSpaceProperty)(data.Element7);
+        ret.Element8 = (FactionSpaceProperty)(data.Element8);
+        ret.Element9 = (FactionSpaceProperty)(data.Element9);
+        return ret;
+    }
+}
