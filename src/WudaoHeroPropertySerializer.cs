@@ -45,7 +45,7 @@ public static class WudaoHeroPropertySerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<WudaoHeroProperty>();
             return;
@@ -85,8 +85,10 @@ public static class WudaoHeroPropertySerializer
         int size = 0;
         if(!IS.Read(out size))
             return false;
+        if(size < 0)
+            return false;
 
-        list = new List<WudaoHeroProperty>(size);
+        list = new List<WudaoHeroProperty>();
         for(int i = 0; i < size; ++i)
         {
             WudaoHeroProperty element;
