@@ -46,7 +46,7 @@ public static class WudaoHeroSkillCDListSerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<WudaoHeroSkillCDList>();
             return;
@@ -77,17 +77,17 @@ public static class WudaoHeroSkillCDListSerializer
     }
 
     /// <summary>
-    /// The count allocates capacity with no bound.
+    /// The list grows as elements are read; a negative count fails.
     /// </summary>
     public static bool Read(ViStringIStream IS, out List<WudaoHeroSkillCDList> list)
     {
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<WudaoHeroSkillCDList>(size);
+        list = new List<WudaoHeroSkillCDList>();
         for(int i = 0; i < size; ++i)
         {
             WudaoHeroSkillCDList element;
