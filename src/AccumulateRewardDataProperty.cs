@@ -109,7 +109,7 @@ public static class AccumulateRewardNodeListSerializer
         IS.Read(out len);
         // A count larger than RemainLength gives back an empty list, and nothing after the count
         // is read here. The caller gets an empty list, not an error.
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<AccumulateRewardNodeList>();
             return;
@@ -193,11 +193,10 @@ public static class AccumulateRewardNodeListSerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        // The count from text is used as capacity with no check against the remaining input.
-        list = new List<AccumulateRewardNodeList>(len);
+        list = new List<AccumulateRewardNodeList>();
         for (int i = 0; i < len; ++i)
         {
             AccumulateRewardNodeList obj;
@@ -264,7 +263,7 @@ public static class AccumulateRewardDataPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<AccumulateRewardDataProperty>();
             return;
@@ -302,10 +301,10 @@ public static class AccumulateRewardDataPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<AccumulateRewardDataProperty>(len);
+        list = new List<AccumulateRewardDataProperty>();
         for (int i = 0; i < len; ++i)
         {
             AccumulateRewardDataProperty obj;

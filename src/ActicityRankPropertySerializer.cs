@@ -47,7 +47,7 @@ public static class ActicityRankPropertySerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<ActicityRankProperty>();
             return;
@@ -87,10 +87,10 @@ public static class ActicityRankPropertySerializer
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<ActicityRankProperty>(size);
+        list = new List<ActicityRankProperty>();
         for(int i = 0; i < size; ++i)
         {
             ActicityRankProperty element;

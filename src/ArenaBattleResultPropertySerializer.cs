@@ -53,7 +53,7 @@ public static class ArenaBattleResultPropertySerializer
 
         // If the outer count exceeds the remaining length, no result record is read and the list
         // is empty.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<ArenaBattleResultProperty>();
             return;
@@ -118,11 +118,11 @@ public static class ArenaBattleResultPropertySerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<ArenaBattleResultProperty>(count);
+        list = new System.Collections.Generic.List<ArenaBattleResultProperty>();
 
         for(int i=0; i<count; ++i)
         {

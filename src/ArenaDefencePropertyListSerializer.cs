@@ -45,7 +45,7 @@ public static class ArenaDefencePropertyListSerializer
         // The count is compared with the bytes left in the stream. If it is larger, an empty list
         // is returned and the stream stays just after the count. Example: count 50 with 20 bytes
         // left gives an empty list.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<ArenaDefencePropertyList>();
             return;
@@ -93,11 +93,11 @@ public static class ArenaDefencePropertyListSerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<ArenaDefencePropertyList>(count);
+        list = new System.Collections.Generic.List<ArenaDefencePropertyList>();
 
         for(int i=0; i<count; ++i)
         {

@@ -43,7 +43,7 @@ public static class ArenaExtraMessgeSerializer
         IS.Read(out count);
 
         // An oversized count gives an empty list and leaves the entries unread.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<ArenaExtraMessge>();
             return;
@@ -93,11 +93,11 @@ public static class ArenaExtraMessgeSerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<ArenaExtraMessge>(count);
+        list = new System.Collections.Generic.List<ArenaExtraMessge>();
 
         for(int i=0; i<count; ++i)
         {

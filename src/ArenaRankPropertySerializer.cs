@@ -57,7 +57,7 @@ public static class ArenaRankPropertySerializer
 
         // A count larger than the remaining byte length yields an empty list. No entries are read,
         // and the stream position stays after the count.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<ArenaRankProperty>();
             return;
@@ -129,11 +129,11 @@ public static class ArenaRankPropertySerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<ArenaRankProperty>(count);
+        list = new System.Collections.Generic.List<ArenaRankProperty>();
 
         for(int i=0; i<count; ++i)
         {

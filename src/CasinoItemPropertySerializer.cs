@@ -47,7 +47,7 @@ public static class CasinoItemPropertySerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<CasinoItemProperty>();
             return;
@@ -87,10 +87,10 @@ public static class CasinoItemPropertySerializer
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<CasinoItemProperty>(size);
+        list = new List<CasinoItemProperty>();
         for(int i = 0; i < size; ++i)
         {
             CasinoItemProperty element;

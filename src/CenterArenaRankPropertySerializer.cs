@@ -57,7 +57,7 @@ public static class CenterArenaRankPropertySerializer
 		// Guards against a corrupt or hostile count by comparing it with the bytes left. Every
 		// item takes at least one byte, so a larger count cannot be satisfied. On failure an empty
 		// list is returned and the stream is not rewound.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<CenterArenaRankProperty>();
 			return;
@@ -98,10 +98,8 @@ public static class CenterArenaRankPropertySerializer
 		// items read before it.
 		list = null;
 		int count;
-		if (!IS.Read( out count )) return false;
-		// Unlike the binary reader, this count is not checked against the remaining input before
-		// it is used as the capacity.
-		list = new List<CenterArenaRankProperty>(count);
+		if (!IS.Read( out count ) || count < 0) return false;
+		list = new List<CenterArenaRankProperty>();
 		for (int i = 0; i < count; i++)
 		{
 			CenterArenaRankProperty t;

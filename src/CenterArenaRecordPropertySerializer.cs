@@ -51,7 +51,7 @@ public static class CenterArenaRecordPropertySerializer
 		IS.Read( out count );
 		// Any count above the remaining byte count is treated as corrupt, and an empty list is
 		// produced.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<CenterArenaRecordProperty>();
 			return;
@@ -89,8 +89,8 @@ public static class CenterArenaRecordPropertySerializer
 		// bad.
 		list = null;
 		int count;
-		if (!IS.Read( out count )) return false;
-		list = new List<CenterArenaRecordProperty>(count);
+		if (!IS.Read( out count ) || count < 0) return false;
+		list = new List<CenterArenaRecordProperty>();
 		for (int i = 0; i < count; i++)
 		{
 			CenterArenaRecordProperty t;

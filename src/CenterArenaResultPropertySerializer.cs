@@ -33,7 +33,7 @@ public static class CenterArenaResultPropertySerializer
 		int count;
 		IS.Read( out count );
 		// Rejects counts larger than the remaining bytes and returns an empty list.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<CenterArenaResultProperty>();
 			return;
@@ -64,8 +64,8 @@ public static class CenterArenaResultPropertySerializer
 		// items in the list.
 		list = null;
 		int count;
-		if (!IS.Read( out count )) return false;
-		list = new List<CenterArenaResultProperty>(count);
+		if (!IS.Read( out count ) || count < 0) return false;
+		list = new List<CenterArenaResultProperty>();
 		for (int i = 0; i < count; i++)
 		{
 			CenterArenaResultProperty t;

@@ -42,7 +42,7 @@ public static class CenterArenaTopPropertySerializer
 		IS.Read( out count );
 		// A count larger than the bytes left cannot be valid, so an empty list is returned instead
 		// of allocating for it.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<CenterArenaTopProperty>();
 			return;
@@ -77,8 +77,8 @@ public static class CenterArenaTopPropertySerializer
 		// The list is null only when the count itself fails to parse.
 		list = null;
 		int count;
-		if (!IS.Read( out count )) return false;
-		list = new List<CenterArenaTopProperty>(count);
+		if (!IS.Read( out count ) || count < 0) return false;
+		list = new List<CenterArenaTopProperty>();
 		for (int i = 0; i < count; i++)
 		{
 			CenterArenaTopProperty t;

@@ -51,7 +51,7 @@ public static class CenterRechargeRankPropertySerializer
 		IS.Read( out count );
 		// A count larger than the remaining bytes is taken as corrupt and an empty list is
 		// returned.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<CenterRechargeRankProperty>();
 			return;
@@ -88,8 +88,8 @@ public static class CenterRechargeRankPropertySerializer
 		// The list stays null only when the count fails to parse.
 		list = null;
 		int count;
-		if (!IS.Read( out count )) return false;
-		list = new List<CenterRechargeRankProperty>(count);
+		if (!IS.Read( out count ) || count < 0) return false;
+		list = new List<CenterRechargeRankProperty>();
 		for (int i = 0; i < count; i++)
 		{
 			CenterRechargeRankProperty t;

@@ -42,7 +42,7 @@ public static class ChapterRewardPropertySerializer
         IS.Read(out count);
 
         // An oversized count returns an empty list without reading any entries.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<ChapterRewardProperty>();
             return;
@@ -88,11 +88,11 @@ public static class ChapterRewardPropertySerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<ChapterRewardProperty>(count);
+        list = new System.Collections.Generic.List<ChapterRewardProperty>();
 
         for(int i=0; i<count; ++i)
         {

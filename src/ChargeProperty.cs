@@ -55,7 +55,7 @@ public static class WulinDetailRankPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<WulinDetailRankProperty>();
             return;
@@ -108,10 +108,10 @@ public static class WulinDetailRankPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<WulinDetailRankProperty>(len);
+        list = new List<WulinDetailRankProperty>();
         for (int i = 0; i < len; ++i)
         {
             WulinDetailRankProperty obj;
@@ -175,7 +175,7 @@ public static class WulinMasterRankPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<WulinMasterRankProperty>();
             return;
@@ -225,10 +225,10 @@ public static class WulinMasterRankPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<WulinMasterRankProperty>(len);
+        list = new List<WulinMasterRankProperty>();
         for (int i = 0; i < len; ++i)
         {
             WulinMasterRankProperty obj;

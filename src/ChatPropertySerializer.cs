@@ -64,7 +64,7 @@ public static class ChatPropertySerializer
 
         // A count larger than the remaining length returns an empty list, and no messages are
         // read.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<ChatProperty>();
             return;
@@ -147,11 +147,11 @@ public static class ChatPropertySerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<ChatProperty>(count);
+        list = new System.Collections.Generic.List<ChatProperty>();
 
         for(int i=0; i<count; ++i)
         {

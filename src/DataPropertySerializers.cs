@@ -36,7 +36,7 @@ public static class MentalItemsSerializer {
 		// An impossible count, for example 1000 with 200 bytes left, gives an empty list instead
 		// of a huge allocation. The stream is left just past the count, so later reads start from
 		// there.
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<MentalItems>();
 			return;
 		}
@@ -73,11 +73,11 @@ public static class MentalItemsSerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<MentalItems> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<MentalItems>(count);
+		list = new System.Collections.Generic.List<MentalItems>();
 		for (int i = 0; i < count; ++i) {
 			MentalItems item;
 			if (!Read(IS, out item)) {
@@ -122,7 +122,7 @@ public static class RestainLevelListSerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<RestainLevelList>();
 			return;
 		}
@@ -158,11 +158,11 @@ public static class RestainLevelListSerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<RestainLevelList> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<RestainLevelList>(count);
+		list = new System.Collections.Generic.List<RestainLevelList>();
 		for (int i = 0; i < count; ++i) {
 			RestainLevelList item;
 			if (!Read(IS, out item)) {
@@ -207,7 +207,7 @@ public static class StoreSpaceStarListSerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<StoreSpaceStarList>();
 			return;
 		}
@@ -243,11 +243,11 @@ public static class StoreSpaceStarListSerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<StoreSpaceStarList> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<StoreSpaceStarList>(count);
+		list = new System.Collections.Generic.List<StoreSpaceStarList>();
 		for (int i = 0; i < count; ++i) {
 			StoreSpaceStarList item;
 			if (!Read(IS, out item)) {
@@ -289,7 +289,7 @@ public static class SkillPropertySerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<SkillProperty>();
 			return;
 		}
@@ -318,11 +318,11 @@ public static class SkillPropertySerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<SkillProperty> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<SkillProperty>(count);
+		list = new System.Collections.Generic.List<SkillProperty>();
 		for (int i = 0; i < count; ++i) {
 			SkillProperty item;
 			if (!Read(IS, out item)) {
@@ -382,7 +382,7 @@ public static class SkillPropertyListSerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<SkillPropertyList>();
 			return;
 		}
@@ -439,11 +439,11 @@ public static class SkillPropertyListSerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<SkillPropertyList> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<SkillPropertyList>(count);
+		list = new System.Collections.Generic.List<SkillPropertyList>();
 		for (int i = 0; i < count; ++i) {
 			SkillPropertyList item;
 			if (!Read(IS, out item)) {
@@ -503,7 +503,7 @@ public static class FriendshipPropertySerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<FriendshipProperty>();
 			return;
 		}
@@ -557,11 +557,11 @@ public static class FriendshipPropertySerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<FriendshipProperty> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<FriendshipProperty>(count);
+		list = new System.Collections.Generic.List<FriendshipProperty>();
 		for (int i = 0; i < count; ++i) {
 			FriendshipProperty item;
 			if (!Read(IS, out item)) {
@@ -610,7 +610,7 @@ public static class MonthSignPropertySerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<MonthSignProperty>();
 			return;
 		}
@@ -648,11 +648,11 @@ public static class MonthSignPropertySerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<MonthSignProperty> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<MonthSignProperty>(count);
+		list = new System.Collections.Generic.List<MonthSignProperty>();
 		for (int i = 0; i < count; ++i) {
 			MonthSignProperty item;
 			if (!Read(IS, out item)) {
@@ -717,7 +717,7 @@ public static class EquipPropertySerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<EquipProperty>();
 			return;
 		}
@@ -776,11 +776,11 @@ public static class EquipPropertySerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<EquipProperty> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<EquipProperty>(count);
+		list = new System.Collections.Generic.List<EquipProperty>();
 		for (int i = 0; i < count; ++i) {
 			EquipProperty item;
 			if (!Read(IS, out item)) {
@@ -843,7 +843,7 @@ public static class BattleSpaceResultSerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<BattleSpaceResult>();
 			return;
 		}
@@ -893,11 +893,11 @@ public static class BattleSpaceResultSerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<BattleSpaceResult> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<BattleSpaceResult>(count);
+		list = new System.Collections.Generic.List<BattleSpaceResult>();
 		for (int i = 0; i < count; ++i) {
 			BattleSpaceResult item;
 			if (!Read(IS, out item)) {
@@ -946,7 +946,7 @@ public static class LevelRankPropertySerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<LevelRankProperty>();
 			return;
 		}
@@ -984,11 +984,11 @@ public static class LevelRankPropertySerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<LevelRankProperty> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<LevelRankProperty>(count);
+		list = new System.Collections.Generic.List<LevelRankProperty>();
 		for (int i = 0; i < count; ++i) {
 			LevelRankProperty item;
 			if (!Read(IS, out item)) {
@@ -1041,7 +1041,7 @@ public static class SpaceRankPropertySerializer {
 		int count;
 		IS.Read(out count);
 		
-		if (count > IS.RemainLength) {
+		if (count < 0 || count > IS.RemainLength) {
 			list = new System.Collections.Generic.List<SpaceRankProperty>();
 			return;
 		}
@@ -1089,11 +1089,11 @@ public static class SpaceRankPropertySerializer {
 	public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<SpaceRankProperty> list) {
 		list = null;
 		int count;
-		if (!IS.Read(out count)) {
+		if (!IS.Read(out count) || count < 0) {
 			return false;
 		}
 		
-		list = new System.Collections.Generic.List<SpaceRankProperty>(count);
+		list = new System.Collections.Generic.List<SpaceRankProperty>();
 		for (int i = 0; i < count; ++i) {
 			SpaceRankProperty item;
 			if (!Read(IS, out item)) {

@@ -71,7 +71,7 @@ public static class DayChargeRewardNodeListSerializer
 		// larger than the data really holds. When it fails, an empty list is returned and the
 		// stream is left just after the count, so the caller cannot tell this from a real empty
 		// list.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<DayChargeRewardNodeList>();
 			return;
@@ -172,11 +172,11 @@ public static class DayChargeRewardNodeListSerializer
 		// list.
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<DayChargeRewardNodeList>(count);
+		list = new List<DayChargeRewardNodeList>();
 		for (int i=0; i<count; i++)
 		{
 			DayChargeRewardNodeList _v;
@@ -247,7 +247,7 @@ public static class DayChargeRewardDataPropertySerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<DayChargeRewardDataProperty>();
 			return;
@@ -311,11 +311,11 @@ public static class DayChargeRewardDataPropertySerializer
 	{
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<DayChargeRewardDataProperty>(count);
+		list = new List<DayChargeRewardDataProperty>();
 		for (int i=0; i<count; i++)
 		{
 			DayChargeRewardDataProperty _v;
@@ -362,7 +362,7 @@ public static class TurntableDayCostNodeSerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<TurntableDayCostNode>();
 			return;
@@ -394,11 +394,11 @@ public static class TurntableDayCostNodeSerializer
 	{
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<TurntableDayCostNode>(count);
+		list = new List<TurntableDayCostNode>();
 		for (int i=0; i<count; i++)
 		{
 			TurntableDayCostNode _v;
@@ -445,7 +445,7 @@ public static class TurntableDayCostNodeListSerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<TurntableDayCostNodeList>();
 			return;
@@ -477,11 +477,11 @@ public static class TurntableDayCostNodeListSerializer
 	{
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<TurntableDayCostNodeList>(count);
+		list = new List<TurntableDayCostNodeList>();
 		for (int i=0; i<count; i++)
 		{
 			TurntableDayCostNodeList _v;
@@ -550,7 +550,7 @@ public static class TurntableDataPropertySerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<TurntableDataProperty>();
 			return;
@@ -622,11 +622,11 @@ public static class TurntableDataPropertySerializer
 	{
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<TurntableDataProperty>(count);
+		list = new List<TurntableDataProperty>();
 		for (int i=0; i<count; i++)
 		{
 			TurntableDataProperty _v;
@@ -685,7 +685,7 @@ public static class PlayerTurntablePropertySerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<PlayerTurntableProperty>();
 			return;
@@ -741,11 +741,11 @@ public static class PlayerTurntablePropertySerializer
 	{
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<PlayerTurntableProperty>(count);
+		list = new List<PlayerTurntableProperty>();
 		for (int i=0; i<count; i++)
 		{
 			PlayerTurntableProperty _v;
@@ -794,7 +794,7 @@ public static class TurntableRankPropertySerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<TurntableRankProperty>();
 			return;
@@ -830,11 +830,11 @@ public static class TurntableRankPropertySerializer
 	{
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<TurntableRankProperty>(count);
+		list = new List<TurntableRankProperty>();
 		for (int i=0; i<count; i++)
 		{
 			TurntableRankProperty _v;
@@ -899,7 +899,7 @@ public static class ActionHeaderPropertySerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<ActionHeaderProperty>();
 			return;
@@ -967,11 +967,11 @@ public static class ActionHeaderPropertySerializer
 	{
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<ActionHeaderProperty>(count);
+		list = new List<ActionHeaderProperty>();
 		for (int i=0; i<count; i++)
 		{
 			ActionHeaderProperty _v;
@@ -1020,7 +1020,7 @@ public static class AccumulateRewardNodeSerializer
 		IS.Read(out count);
 		// Same guard as the other binary list reads: a count above the remaining bytes gives an
 		// empty list instead of reading past the end.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<AccumulateRewardNode>();
 			return;
@@ -1056,11 +1056,11 @@ public static class AccumulateRewardNodeSerializer
 	{
 		list = null;
 		int count;
-		if(!IS.Read(out count))
+		if(!IS.Read(out count) || count < 0)
 		{
 			return false; 
 		}
-		list = new List<AccumulateRewardNode>(count);
+		list = new List<AccumulateRewardNode>();
 		for (int i=0; i<count; i++)
 		{
 			AccumulateRewardNode _v;

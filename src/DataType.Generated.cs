@@ -46,7 +46,7 @@ public static class EscortRankPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<EscortRankProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -83,8 +83,8 @@ public static class EscortRankPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<EscortRankProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<EscortRankProperty>();
         for (int i = 0; i < len; ++i)
         {
             EscortRankProperty value;
@@ -122,7 +122,7 @@ public static class LoginRewardPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<LoginRewardProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -152,8 +152,8 @@ public static class LoginRewardPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<LoginRewardProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<LoginRewardProperty>();
         for (int i = 0; i < len; ++i)
         {
             LoginRewardProperty value;
@@ -191,7 +191,7 @@ public static class LevelRewardPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<LevelRewardProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -221,8 +221,8 @@ public static class LevelRewardPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<LevelRewardProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<LevelRewardProperty>();
         for (int i = 0; i < len; ++i)
         {
             LevelRewardProperty value;
@@ -262,7 +262,7 @@ public static class OffLineAccountCommonPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<OffLineAccountCommonProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -293,8 +293,8 @@ public static class OffLineAccountCommonPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<OffLineAccountCommonProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<OffLineAccountCommonProperty>();
         for (int i = 0; i < len; ++i)
         {
             OffLineAccountCommonProperty value;
@@ -334,7 +334,7 @@ public static class OffLinePlayerCommonPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<OffLinePlayerCommonProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -365,8 +365,8 @@ public static class OffLinePlayerCommonPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<OffLinePlayerCommonProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<OffLinePlayerCommonProperty>();
         for (int i = 0; i < len; ++i)
         {
             OffLinePlayerCommonProperty value;
@@ -424,7 +424,7 @@ public static class PlayerTopFiveHeroSerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<PlayerTopFiveHero>(len);
             for (int i = 0; i < len; ++i)
@@ -464,8 +464,8 @@ public static class PlayerTopFiveHeroSerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<PlayerTopFiveHero>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<PlayerTopFiveHero>();
         for (int i = 0; i < len; ++i)
         {
             PlayerTopFiveHero value;
@@ -511,7 +511,7 @@ public static class SevenTargetPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<SevenTargetProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -545,8 +545,8 @@ public static class SevenTargetPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<SevenTargetProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<SevenTargetProperty>();
         for (int i = 0; i < len; ++i)
         {
             SevenTargetProperty value;
@@ -586,7 +586,7 @@ public static class GrowthPlanPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<GrowthPlanProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -617,8 +617,8 @@ public static class GrowthPlanPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<GrowthPlanProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<GrowthPlanProperty>();
         for (int i = 0; i < len; ++i)
         {
             GrowthPlanProperty value;
@@ -656,7 +656,7 @@ public static class GrowthPlanCountPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<GrowthPlanCountProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -686,8 +686,8 @@ public static class GrowthPlanCountPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<GrowthPlanCountProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<GrowthPlanCountProperty>();
         for (int i = 0; i < len; ++i)
         {
             GrowthPlanCountProperty value;
@@ -743,7 +743,7 @@ public static class FriendRelationPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<FriendRelationProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -782,8 +782,8 @@ public static class FriendRelationPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<FriendRelationProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<FriendRelationProperty>();
         for (int i = 0; i < len; ++i)
         {
             FriendRelationProperty value;
@@ -829,7 +829,7 @@ public static class FindFriendPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<FindFriendProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -863,8 +863,8 @@ public static class FindFriendPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<FindFriendProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<FindFriendProperty>();
         for (int i = 0; i < len; ++i)
         {
             FindFriendProperty value;
@@ -916,7 +916,7 @@ public static class FriendApplyPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len <= IS.RemainLength)
+        if (len >= 0 && len <= IS.RemainLength)
         {
             list = new List<FriendApplyProperty>(len);
             for (int i = 0; i < len; ++i)
@@ -953,8 +953,8 @@ public static class FriendApplyPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len)) return false;
-        list = new List<FriendApplyProperty>(len);
+        if (!IS.Read(out len) || len < 0) return false;
+        list = new List<FriendApplyProperty>();
         for (int i = 0; i < len; ++i)
         {
             FriendApplyProperty value;

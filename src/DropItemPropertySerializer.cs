@@ -54,7 +54,7 @@ public static class DropItemPropertySerializer
 
         // If the count exceeds the remaining length, the list is empty and the entries stay
         // unread.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<DropItemProperty>();
             return;
@@ -117,11 +117,11 @@ public static class DropItemPropertySerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<DropItemProperty>(count);
+        list = new System.Collections.Generic.List<DropItemProperty>();
 
         for(int i=0; i<count; ++i)
         {

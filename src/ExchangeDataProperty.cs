@@ -50,7 +50,7 @@ public static class ExchangeNodePropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<ExchangeNodeProperty>();
             return;
@@ -98,10 +98,10 @@ public static class ExchangeNodePropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<ExchangeNodeProperty>(len);
+        list = new List<ExchangeNodeProperty>();
         for (int i = 0; i < len; ++i)
         {
             ExchangeNodeProperty obj;

@@ -47,7 +47,7 @@ public static class SingleChargeRewardPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<SingleChargeRewardProperty>();
             return;
@@ -88,10 +88,10 @@ public static class SingleChargeRewardPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<SingleChargeRewardProperty>(len);
+        list = new List<SingleChargeRewardProperty>();
         for (int i = 0; i < len; ++i)
         {
             SingleChargeRewardProperty obj;
@@ -147,7 +147,7 @@ public static class PlayerSingleChargeRewardPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<PlayerSingleChargeRewardProperty>();
             return;
@@ -185,10 +185,10 @@ public static class PlayerSingleChargeRewardPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<PlayerSingleChargeRewardProperty>(len);
+        list = new List<PlayerSingleChargeRewardProperty>();
         for (int i = 0; i < len; ++i)
         {
             PlayerSingleChargeRewardProperty obj;
@@ -246,7 +246,7 @@ public static class DayConsumeRewardDataPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<DayConsumeRewardDataProperty>();
             return;
@@ -284,10 +284,10 @@ public static class DayConsumeRewardDataPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<DayConsumeRewardDataProperty>(len);
+        list = new List<DayConsumeRewardDataProperty>();
         for (int i = 0; i < len; ++i)
         {
             DayConsumeRewardDataProperty obj;
@@ -361,7 +361,7 @@ public static class LevelLimitChargeGiftDataPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<LevelLimitChargeGiftDataProperty>();
             return;
@@ -424,10 +424,10 @@ public static class LevelLimitChargeGiftDataPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<LevelLimitChargeGiftDataProperty>(len);
+        list = new List<LevelLimitChargeGiftDataProperty>();
         for (int i = 0; i < len; ++i)
         {
             LevelLimitChargeGiftDataProperty obj;
@@ -478,7 +478,7 @@ public static class FactionTechPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<FactionTechProperty>();
             return;
@@ -516,10 +516,10 @@ public static class FactionTechPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<FactionTechProperty>(len);
+        list = new List<FactionTechProperty>();
         for (int i = 0; i < len; ++i)
         {
             FactionTechProperty obj;

@@ -50,7 +50,7 @@ public static class ExtraStrongholdInfoSerializer
 		IS.Read(out count);
 		// Any record here is longer than one byte, so passing this check does not mean the stream
 		// holds count records.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<ExtraStrongholdInfo>();
 			return;

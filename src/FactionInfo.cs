@@ -66,9 +66,8 @@ public static class FactionTechPropertyListSerializer
 		// A count larger than IS.RemainLength cannot be backed by the bytes left, so the list
 		// comes back empty instead of being read. For example, a count of 50 with RemainLength 20
 		// yields an empty list. The count itself has already been consumed, so the stream stays
-		// positioned just after it. A negative count passes this check, and the List constructor
-		// below then throws ArgumentOutOfRangeException.
-		if (nCount > IS.RemainLength)
+		// positioned just after it. A negative count is refused the same way.
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionTechPropertyList>();
 			return;
@@ -109,12 +108,11 @@ public static class FactionTechPropertyListSerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
 		// Unlike the binary reader, this path never compares the count with what is left in the
-		// text. A negative count makes the List constructor throw, and a very large one reserves
-		// that much capacity up front.
-		list = new List<FactionTechPropertyList>(nCount);
+		// text; the list grows as elements are read.
+		list = new List<FactionTechPropertyList>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionTechPropertyList e;
@@ -177,7 +175,7 @@ public static class FactionSpacePropertySerializer
 		Int32 nCount;
 		IS.Read(out nCount);
 
-		if (nCount > IS.RemainLength)
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionSpaceProperty>();
 			return;
@@ -215,9 +213,9 @@ public static class FactionSpacePropertySerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
-		list = new List<FactionSpaceProperty>(nCount);
+		list = new List<FactionSpaceProperty>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionSpaceProperty e;
@@ -280,7 +278,7 @@ public static class FactionSpacePropertyListSerializer
 		Int32 nCount;
 		IS.Read(out nCount);
 
-		if (nCount > IS.RemainLength)
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionSpacePropertyList>();
 			return;
@@ -317,9 +315,9 @@ public static class FactionSpacePropertyListSerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
-		list = new List<FactionSpacePropertyList>(nCount);
+		list = new List<FactionSpacePropertyList>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionSpacePropertyList e;
@@ -408,7 +406,7 @@ public static class FactionPropertySerializer
 		Int32 nCount;
 		IS.Read(out nCount);
 
-		if (nCount > IS.RemainLength)
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionProperty>();
 			return;
@@ -454,9 +452,9 @@ public static class FactionPropertySerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
-		list = new List<FactionProperty>(nCount);
+		list = new List<FactionProperty>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionProperty e;
@@ -500,7 +498,7 @@ public static class FactionSpaceRankSerializer
 		Int32 nCount;
 		IS.Read(out nCount);
 
-		if (nCount > IS.RemainLength)
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionSpaceRank>();
 			return;
@@ -529,9 +527,9 @@ public static class FactionSpaceRankSerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
-		list = new List<FactionSpaceRank>(nCount);
+		list = new List<FactionSpaceRank>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionSpaceRank e;
@@ -594,7 +592,7 @@ public static class FactionSpaceRankListSerializer
 		Int32 nCount;
 		IS.Read(out nCount);
 
-		if (nCount > IS.RemainLength)
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionSpaceRankList>();
 			return;
@@ -631,9 +629,9 @@ public static class FactionSpaceRankListSerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
-		list = new List<FactionSpaceRankList>(nCount);
+		list = new List<FactionSpaceRankList>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionSpaceRankList e;
@@ -700,7 +698,7 @@ public static class FactionMemberPropertySerializer
 		Int32 nCount;
 		IS.Read(out nCount);
 
-		if (nCount > IS.RemainLength)
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionMemberProperty>();
 			return;
@@ -739,9 +737,9 @@ public static class FactionMemberPropertySerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
-		list = new List<FactionMemberProperty>(nCount);
+		list = new List<FactionMemberProperty>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionMemberProperty e;
@@ -791,7 +789,7 @@ public static class FactionSpaceRankPropertySerializer
 		Int32 nCount;
 		IS.Read(out nCount);
 
-		if (nCount > IS.RemainLength)
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionSpaceRankProperty>();
 			return;
@@ -823,9 +821,9 @@ public static class FactionSpaceRankPropertySerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
-		list = new List<FactionSpaceRankProperty>(nCount);
+		list = new List<FactionSpaceRankProperty>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionSpaceRankProperty e;
@@ -884,7 +882,7 @@ public static class FactionApplyPropertySerializer
 		Int32 nCount;
 		IS.Read(out nCount);
 
-		if (nCount > IS.RemainLength)
+		if (nCount < 0 || nCount > IS.RemainLength)
 		{
 			list = new List<FactionApplyProperty>();
 			return;
@@ -922,9 +920,9 @@ public static class FactionApplyPropertySerializer
 		list = null;
 
 		Int32 nCount;
-		if (!IS.Read(out nCount)) return false;
+		if (!IS.Read(out nCount) || nCount < 0) return false;
 
-		list = new List<FactionApplyProperty>(nCount);
+		list = new List<FactionApplyProperty>();
 		for (Int32 i = 0; i < nCount; ++i)
 		{
 			FactionApplyProperty e;

@@ -45,7 +45,7 @@ public static class FactionInvitePropertySerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<FactionInviteProperty>();
             return;
@@ -83,10 +83,10 @@ public static class FactionInvitePropertySerializer
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<FactionInviteProperty>(size);
+        list = new List<FactionInviteProperty>();
         for(int i = 0; i < size; ++i)
         {
             FactionInviteProperty element;

@@ -64,8 +64,7 @@ public static class FactionRankPropertySerializer
         int size = 0;
         IS.Read(out size);
 
-        // A negative count passes this test and makes the List constructor throw.
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<FactionRankProperty>();
             return;
@@ -109,8 +108,8 @@ public static class FactionRankPropertySerializer
     }
 
     /// <summary>
-    /// Unlike the binary reader there is no check of the count against the remaining input, and a
-    /// negative count throws in the List constructor.
+    /// Unlike the binary reader there is no check of the count against the remaining input; a
+    /// negative count fails.
     /// </summary>
     public static bool Read(ViStringIStream IS, out List<FactionRankProperty> list)
     {
@@ -119,10 +118,10 @@ public static class FactionRankPropertySerializer
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<FactionRankProperty>(size);
+        list = new List<FactionRankProperty>();
         for(int i = 0; i < size; ++i)
         {
             FactionRankProperty element;

@@ -54,7 +54,7 @@ public static class FactionScoreRankPropertySerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<FactionScoreRankProperty>();
             return;
@@ -100,11 +100,10 @@ public static class FactionScoreRankPropertySerializer
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        // Capacity comes straight from the input count with no bound.
-        list = new List<FactionScoreRankProperty>(size);
+        list = new List<FactionScoreRankProperty>();
         for(int i = 0; i < size; ++i)
         {
             FactionScoreRankProperty element;

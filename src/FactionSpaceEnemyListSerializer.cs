@@ -63,7 +63,7 @@ public static class FactionSpaceEnemyListSerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<FactionSpaceEnemyList>();
             return;
@@ -116,10 +116,10 @@ public static class FactionSpaceEnemyListSerializer
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<FactionSpaceEnemyList>(size);
+        list = new List<FactionSpaceEnemyList>();
         for(int i = 0; i < size; ++i)
         {
             FactionSpaceEnemyList element;

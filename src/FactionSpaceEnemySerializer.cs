@@ -39,7 +39,7 @@ public static class FactionSpaceEnemySerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<FactionSpaceEnemy>();
             return;
@@ -75,10 +75,10 @@ public static class FactionSpaceEnemySerializer
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<FactionSpaceEnemy>(size);
+        list = new List<FactionSpaceEnemy>();
         for(int i = 0; i < size; ++i)
         {
             FactionSpaceEnemy element;

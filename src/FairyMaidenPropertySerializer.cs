@@ -45,7 +45,7 @@ public static class FairyMaidenPropertySerializer
         IS.Read(out count);
 
         // An oversized count returns an empty list without reading entries.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<FairyMaidenProperty>();
             return;
@@ -99,11 +99,11 @@ public static class FairyMaidenPropertySerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<FairyMaidenProperty>(count);
+        list = new System.Collections.Generic.List<FairyMaidenProperty>();
 
         for(int i=0; i<count; ++i)
         {

@@ -45,7 +45,7 @@ public static class FightDropItemSerializer
 
         // If the count exceeds the remaining length, the result is empty and no items are
         // consumed.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<FightDropItem>();
             return;
@@ -89,18 +89,18 @@ public static class FightDropItemSerializer
     }
     
     /// <summary>
-    /// Builds the list with the parsed count as its capacity. A failure part-way returns false with
+    /// Builds the list as elements are read. A failure part-way returns false with
     /// a partly filled list.
     /// </summary>
     public static bool Read(ViStringIStream IS, out System.Collections.Generic.List<FightDropItem> list)
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<FightDropItem>(count);
+        list = new System.Collections.Generic.List<FightDropItem>();
 
         for(int i=0; i<count; ++i)
         {

@@ -48,7 +48,7 @@ public static class OfflineStrongholdRobedSerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<OfflineStrongholdRobed>();
 			return;

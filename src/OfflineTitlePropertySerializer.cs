@@ -46,7 +46,7 @@ public static class OfflineTitlePropertySerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<OfflineTitleProperty>();
             return;
@@ -84,10 +84,10 @@ public static class OfflineTitlePropertySerializer
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<OfflineTitleProperty>(size);
+        list = new List<OfflineTitleProperty>();
         for(int i = 0; i < size; ++i)
         {
             OfflineTitleProperty element;

@@ -39,7 +39,7 @@ public static class PlayArenaEnemyPropertySerializer
         IS.Read(out count);
 
         // An oversized count returns an empty list instead of reading past the data.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<PlayArenaEnemyProperty>();
             return;
@@ -82,11 +82,11 @@ public static class PlayArenaEnemyPropertySerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<PlayArenaEnemyProperty>(count);
+        list = new System.Collections.Generic.List<PlayArenaEnemyProperty>();
 
         for(int i=0; i<count; ++i)
         {

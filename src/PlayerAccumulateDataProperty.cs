@@ -44,7 +44,7 @@ public static class PlayerAccumulateDataPropertySerializer
     {
         int len;
         IS.Read(out len);
-        if (len > IS.RemainLength)
+        if (len < 0 || len > IS.RemainLength)
         {
             list = new List<PlayerAccumulateDataProperty>();
             return;
@@ -82,10 +82,10 @@ public static class PlayerAccumulateDataPropertySerializer
     {
         list = null;
         int len;
-        if (!IS.Read(out len))
+        if (!IS.Read(out len) || len < 0)
             return false;
         
-        list = new List<PlayerAccumulateDataProperty>(len);
+        list = new List<PlayerAccumulateDataProperty>();
         for (int i = 0; i < len; ++i)
         {
             PlayerAccumulateDataProperty obj;

@@ -53,7 +53,7 @@ public static class PlayerArenaBattlePropertySerializer
         IS.Read(out count);
 
         // A count beyond the remaining length yields an empty list, with the records left unread.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             list = new System.Collections.Generic.List<PlayerArenaBattleProperty>();
             return;
@@ -119,11 +119,11 @@ public static class PlayerArenaBattlePropertySerializer
     {
         list = null;
         int count;
-        if(!IS.Read(out count))
+        if(!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new System.Collections.Generic.List<PlayerArenaBattleProperty>(count);
+        list = new System.Collections.Generic.List<PlayerArenaBattleProperty>();
 
         for(int i=0; i<count; ++i)
         {

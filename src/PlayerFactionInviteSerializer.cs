@@ -56,7 +56,7 @@ public static class PlayerFactionInviteSerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<PlayerFactionInvite>();
             return;
@@ -97,17 +97,17 @@ public static class PlayerFactionInviteSerializer
     }
 
     /// <summary>
-    /// The count is not bounded here, so a large value allocates capacity up front.
+    /// The count is not bounded here; the list grows as elements are read.
     /// </summary>
     public static bool Read(ViStringIStream IS, out List<PlayerFactionInvite> list)
     {
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<PlayerFactionInvite>(size);
+        list = new List<PlayerFactionInvite>();
         for(int i = 0; i < size; ++i)
         {
             PlayerFactionInvite element;

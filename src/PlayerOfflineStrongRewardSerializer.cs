@@ -47,7 +47,7 @@ public static class PlayerOfflineStrongRewardSerializer
 		// The count is compared with the remaining length in bytes, not with the size of a record,
 		// so it only rejects counts that could not fit even at one byte per record. A rejected
 		// count yields an empty list and the stream position stays just after the count.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<PlayerOfflineStrongReward>();
 			return;
@@ -106,8 +106,7 @@ public static class PlayerOfflineStrongRewardSerializer
 		int count;
 		if (false == IS.Read(out count)) 
 			return false;
-		// A negative count is refused here. The binary reader has no such check, but its loop does
-		// not run for a negative count.
+		// A negative count is refused here.
 		if (count < 0)
 			return false;
 		

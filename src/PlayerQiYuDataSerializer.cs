@@ -35,7 +35,7 @@ public static class PlayerQiYuDataSerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<PlayerQiYuData>();
 			return;

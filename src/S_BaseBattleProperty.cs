@@ -177,7 +177,7 @@ public static class GameUnitBattlePropertySerializer {
 		// every element takes at least one byte. It is refused before the list gets that capacity,
 		// so a bad count cannot force a huge allocation. On refusal no element bytes are consumed,
 		// so the stream is left just after the count.
-		if (len > IS.RemainLength) {
+		if (len < 0 || len > IS.RemainLength) {
 			list = new List<GameUnitBattleProperty>();
 			return;
 		}
@@ -426,7 +426,7 @@ public static class GameUnitBattlePropertySerializer {
 		if (!IS.Read(out len)) {
 			return false;
 		}
-		// A negative count is refused here, which the binary reader does not do. A count of zero
+		// A negative count is refused here. A count of zero
 		// gives an empty list and true.
 		if (len < 0) {
 			return false;
@@ -482,7 +482,7 @@ public static class BaseBattlePropertySerializer {
 	public static void Read(ViIStream IS, out List<BaseBattleProperty> list) {
 		int len;
 		IS.Read(out len);
-		if (len > IS.RemainLength) {
+		if (len < 0 || len > IS.RemainLength) {
 			list = new List<BaseBattleProperty>();
 			return;
 		}
@@ -574,7 +574,7 @@ public static class ServantMentalSerializer {
 	public static void Read(ViIStream IS, out List<ServantMental> list) {
 		int len;
 		IS.Read(out len);
-		if (len > IS.RemainLength) {
+		if (len < 0 || len > IS.RemainLength) {
 			list = new List<ServantMental>();
 			return;
 		}
@@ -666,7 +666,7 @@ public static class MentalBookListSerializer {
 	public static void Read(ViIStream IS, out List<MentalBookList> list) {
 		int len;
 		IS.Read(out len);
-		if (len > IS.RemainLength) {
+		if (len < 0 || len > IS.RemainLength) {
 			list = new List<MentalBookList>();
 			return;
 		}
@@ -760,7 +760,7 @@ public static class WashPropertySerializer {
 	public static void Read(ViIStream IS, out List<WashProperty> list) {
 		int len;
 		IS.Read(out len);
-		if (len > IS.RemainLength) {
+		if (len < 0 || len > IS.RemainLength) {
 			list = new List<WashProperty>();
 			return;
 		}
@@ -828,7 +828,7 @@ public static class EquipWashListSerializer {
 	public static void Read(ViIStream IS, out List<EquipWashList> list) {
 		int len;
 		IS.Read(out len);
-		if (len > IS.RemainLength) {
+		if (len < 0 || len > IS.RemainLength) {
 			list = new List<EquipWashList>();
 			return;
 		}

@@ -62,7 +62,7 @@ public static class EscortEnemyPropertySerializer
 		
 		// Only the count is compared against the bytes left. Each element is still read without
 		// its own check.
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<EscortEnemyProperty>();
 			return;
@@ -196,7 +196,7 @@ public static class DaliyRechargeLevelSerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<DaliyRechargeLevel>();
 			return;
@@ -321,7 +321,7 @@ public static class DailyRechargePropertySerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<DailyRechargeProperty>();
 			return;
@@ -456,7 +456,7 @@ public static class DailyFirstChargeSerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<DailyFirstCharge>();
 			return;
@@ -560,7 +560,7 @@ public static class RechargeExchangePropertySerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<RechargeExchangeProperty>();
 			return;
@@ -670,7 +670,7 @@ public static class NeedItemsListSerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<NeedItemsList>();
 			return;
@@ -792,7 +792,7 @@ public static class RechargeFestivalNodeSerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<RechargeFestivalNode>();
 			return;
@@ -925,7 +925,7 @@ public static class RechargeFestivalPropertySerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<RechargeFestivalProperty>();
 			return;
@@ -1079,7 +1079,7 @@ public static class CornucopiaRankPropertySerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<CornucopiaRankProperty>();
 			return;
@@ -1218,7 +1218,7 @@ public static class CornucopiaDataPropertySerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<CornucopiaDataProperty>();
 			return;
@@ -1345,7 +1345,7 @@ public static class RedPacketPropertySerializer
 		int	_count;
 		IS.Read( out _count );
 		
-		if ( _count > IS.RemainLength )
+		if ( _count < 0 || _count > IS.RemainLength )
 		{
 			list = new System.Collections.Generic.List<RedPacketProperty>();
 			return;

@@ -44,7 +44,7 @@ public static class StrongholdAddRateSerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<StrongholdAddRate>();
 			return;

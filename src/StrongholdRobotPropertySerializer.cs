@@ -36,7 +36,7 @@ public static class StrongholdRobotPropertySerializer
 		IS.Read(out count);
 		// With records of 12 bytes, a count of 5 passes this check once 5 bytes remain, even
 		// though 60 bytes would be needed.
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<StrongholdRobotProperty>();
 			return;

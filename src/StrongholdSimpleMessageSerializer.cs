@@ -68,7 +68,7 @@ public static class StrongholdSimpleMessageSerializer
 	{
 		int count;
 		IS.Read(out count);
-		if (count > IS.RemainLength)
+		if (count < 0 || count > IS.RemainLength)
 		{
 			list = new List<StrongholdSimpleMessage>();
 			return;

@@ -59,7 +59,7 @@ public static class TotalFightRankPropertySerializer
         // reserved. In that case the result is an empty list and no element bytes are read. For
         // example, a count of 1000 with 40 bytes remaining returns an empty list and leaves those
         // 40 bytes unread.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<TotalFightRankProperty>();
             return;
@@ -195,7 +195,7 @@ public static class SingleFightRankPropertySerializer
         IS.Read(out count);
         // This has the same count-against-remaining-bytes guard as the other list reads. An
         // oversized count yields an empty list.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<SingleFightRankProperty>();
             return;
@@ -321,7 +321,7 @@ public static class CraftRankPropertySerializer
         int count;
         IS.Read(out count);
         // An oversized count returns an empty list without reading any elements.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<CraftRankProperty>();
             return;
@@ -442,7 +442,7 @@ public static class WBossExploitRankPropertySerializer
         int count;
         IS.Read(out count);
         // An oversized count returns an empty list.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<WBossExploitRankProperty>();
             return;
@@ -569,7 +569,7 @@ public static class WBossOnceMaxHarmRankPropertySerializer
         int count;
         IS.Read(out count);
         // An oversized count returns an empty list.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<WBossOnceMaxHarmRankProperty>();
             return;
@@ -685,7 +685,7 @@ public static class PhonePushPropertySerializer
         int count;
         IS.Read(out count);
         // An oversized count returns an empty list.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<PhonePushProperty>();
             return;
@@ -784,7 +784,7 @@ public static class PopularRankPropertySerializer
         int count;
         IS.Read(out count);
         // An oversized count returns an empty list.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<PopularRankProperty>();
             return;
@@ -904,7 +904,7 @@ public static class RoundFightRankPropertySerializer
         int count;
         IS.Read(out count);
         // An oversized count returns an empty list.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<RoundFightRankProperty>();
             return;
@@ -1046,7 +1046,7 @@ public static class RechargeRankPropertySerializer
         int count;
         IS.Read(out count);
         // An oversized count returns an empty list.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<RechargeRankProperty>();
             return;
@@ -1181,7 +1181,7 @@ public static class WudaoFightRankPropertySerializer
         int count;
         IS.Read(out count);
         // An oversized count returns an empty list.
-        if (count > IS.RemainLength) 
+        if (count < 0 || count > IS.RemainLength) 
         {
             list = new List<WudaoFightRankProperty>();
             return;

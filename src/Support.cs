@@ -61,7 +61,7 @@ public static class Int8PropertySerializer
         // A count larger than the bytes still unread is taken as tampered data, so an empty list
         // is returned instead of allocating the requested capacity. The stream is then left just
         // past the count, with the element bytes unread.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             //如果解析出来的数量大于缓冲最大长度  则怀疑此数据被串改 为避免内存分配溢出异常 则返回空列表
             list = new List<Int8Property>();
@@ -98,13 +98,11 @@ public static class Int8PropertySerializer
         // count (null) from a failed element (partial list).
         list = null;
         int count;
-        if (!IS.Read(out count))
+        if (!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        // Unlike the binary reader, this text reader does no count check against remaining input,
-        // so the capacity comes straight from the parsed count.
-        list = new List<Int8Property>(count);
+        list = new List<Int8Property>();
         for (int i = 0; i < count; i++)
         {
             Int8Property temp;
@@ -153,7 +151,7 @@ public static class UInt8PropertySerializer
         IS.Read(out count);
         // An oversized count yields an empty list rather than an allocation sized by untrusted
         // data.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             //如果解析出来的数量大于缓冲最大长度  则怀疑此数据被串改 为避免内存分配溢出异常 则返回空列表
             list = new List<UInt8Property>();
@@ -186,11 +184,11 @@ public static class UInt8PropertySerializer
         // failed.
         list = null;
         int count;
-        if (!IS.Read(out count))
+        if (!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new List<UInt8Property>(count);
+        list = new List<UInt8Property>();
         for (int i = 0; i < count; i++)
         {
             UInt8Property temp;
@@ -237,7 +235,7 @@ public static class Int16PropertySerializer
         int count;
         IS.Read(out count);
         // Counts above RemainLength return an empty list, and the element bytes stay unread.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             //如果解析出来的数量大于缓冲最大长度  则怀疑此数据被串改 为避免内存分配溢出异常 则返回空列表
             list = new List<Int16Property>();
@@ -269,11 +267,11 @@ public static class Int16PropertySerializer
         // Null on a missing count, partial list on a failed element.
         list = null;
         int count;
-        if (!IS.Read(out count))
+        if (!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new List<Int16Property>(count);
+        list = new List<Int16Property>();
         for (int i = 0; i < count; i++)
         {
             Int16Property temp;
@@ -320,7 +318,7 @@ public static class UInt16PropertySerializer
         IS.Read(out count);
         // A count above the unread length gives an empty list, not an exception from a huge
         // allocation.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             //如果解析出来的数量大于缓冲最大长度  则怀疑此数据被串改 为避免内存分配溢出异常 则返回空列表
             list = new List<UInt16Property>();
@@ -352,11 +350,11 @@ public static class UInt16PropertySerializer
         // Null only when the count cannot be parsed.
         list = null;
         int count;
-        if (!IS.Read(out count))
+        if (!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new List<UInt16Property>(count);
+        list = new List<UInt16Property>();
         for (int i = 0; i < count; i++)
         {
             UInt16Property temp;
@@ -403,7 +401,7 @@ public static class Int32PropertySerializer
         IS.Read(out count);
         // Guards the list capacity with the remaining buffer length; an empty list is returned
         // when exceeded.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             //如果解析出来的数量大于缓冲最大长度  则怀疑此数据被串改 为避免内存分配溢出异常 则返回空列表
             list = new List<Int32Property>();
@@ -435,11 +433,11 @@ public static class Int32PropertySerializer
         // Null here distinguishes a missing count from a partially read list.
         list = null;
         int count;
-        if (!IS.Read(out count))
+        if (!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new List<Int32Property>(count);
+        list = new List<Int32Property>();
         for (int i = 0; i < count; i++)
         {
             Int32Property temp;
@@ -485,7 +483,7 @@ public static class UInt32PropertySerializer
         int count;
         IS.Read(out count);
         // A count larger than the remaining bytes returns an empty list without reading elements.
-        if (count > IS.RemainLength)
+        if (count < 0 || count > IS.RemainLength)
         {
             //如果解析出来的数量大于缓冲最大长度  则怀疑此数据被串改 为避免内存分配溢出异常 则返回空列表
             list = new List<UInt32Property>();
@@ -517,11 +515,11 @@ public static class UInt32PropertySerializer
         // Null only when the count itself fails to read.
         list = null;
         int count;
-        if (!IS.Read(out count))
+        if (!IS.Read(out count) || count < 0)
         {
             return false;
         }
-        list = new List<UInt32Property>(count);
+        list = new List<UInt32Property>();
         for (int i = 0; i < count; i++)
         {
             UInt32Property temp;

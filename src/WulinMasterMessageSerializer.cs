@@ -42,7 +42,7 @@ public static class WulinMasterMessageSerializer
         int size = 0;
         IS.Read(out size);
 
-        if(size > IS.RemainLength)
+        if(size < 0 || size > IS.RemainLength)
         {
             list = new List<WulinMasterMessage>();
             return;
@@ -71,17 +71,17 @@ public static class WulinMasterMessageSerializer
     }
 
     /// <summary>
-    /// The count is not bounded against the input before allocating.
+    /// The count is not bounded against the input; the list grows as elements are read.
     /// </summary>
     public static bool Read(ViStringIStream IS, out List<WulinMasterMessage> list)
     {
         list = null;
 
         int size = 0;
-        if(!IS.Read(out size))
+        if(!IS.Read(out size) || size < 0)
             return false;
 
-        list = new List<WulinMasterMessage>(size);
+        list = new List<WulinMasterMessage>();
         for(int i = 0; i < size; ++i)
         {
             WulinMasterMessage element;

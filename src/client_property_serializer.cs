@@ -48,7 +48,7 @@ public static class OnFtemPropertySerializer {
       // A count larger than the bytes left gives back an empty list and reads no elements, so the
       // stream stays just past the count. With count 50 and 20 bytes left, the result is empty and
       // the next read starts at what would have been the first element.
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<OnFtemProperty>();
          return;
       }
@@ -78,12 +78,12 @@ public static class OnFtemPropertySerializer {
       // The caller then gets false and a null list.
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
       // From here on, a failed element returns false with the list holding only the elements read
       // before it. The rest of the text is left unread.
-      list = new List<OnFtemProperty>(count);
+      list = new List<OnFtemProperty>();
       for (int i = 0; i < count; ++i) {
          OnFtemProperty item;
          if(!Read(IS, out item)) {
@@ -125,7 +125,7 @@ public static class FtemPropertyListSerializer {
    public static void Read(ViIStream IS, out List<FtemPropertyList> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<FtemPropertyList>();
          return;
       }
@@ -155,10 +155,10 @@ public static class FtemPropertyListSerializer {
    public static bool Read(ViStringIStream IS, out List<FtemPropertyList> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<FtemPropertyList>(count);
+      list = new List<FtemPropertyList>();
       for (int i = 0; i < count; ++i) {
          FtemPropertyList item;
          if(!Read(IS, out item)) {
@@ -194,7 +194,7 @@ public static class SpaceServantPropertySerializer {
    public static void Read(ViIStream IS, out List<SpaceServantProperty> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<SpaceServantProperty>();
          return;
       }
@@ -221,10 +221,10 @@ public static class SpaceServantPropertySerializer {
    public static bool Read(ViStringIStream IS, out List<SpaceServantProperty> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<SpaceServantProperty>(count);
+      list = new List<SpaceServantProperty>();
       for (int i = 0; i < count; ++i) {
          SpaceServantProperty item;
          if(!Read(IS, out item)) {
@@ -270,7 +270,7 @@ public static class SlotRandomValuePropertyListSerializer {
    public static void Read(ViIStream IS, out List<SlotRandomValuePropertyList> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<SlotRandomValuePropertyList>();
          return;
       }
@@ -312,10 +312,10 @@ public static class SlotRandomValuePropertyListSerializer {
    public static bool Read(ViStringIStream IS, out List<SlotRandomValuePropertyList> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<SlotRandomValuePropertyList>(count);
+      list = new List<SlotRandomValuePropertyList>();
       for (int i = 0; i < count; ++i) {
          SlotRandomValuePropertyList item;
          if(!Read(IS, out item)) {
@@ -351,7 +351,7 @@ public static class BattleDropPropertySerializer {
    public static void Read(ViIStream IS, out List<BattleDropProperty> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<BattleDropProperty>();
          return;
       }
@@ -378,10 +378,10 @@ public static class BattleDropPropertySerializer {
    public static bool Read(ViStringIStream IS, out List<BattleDropProperty> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<BattleDropProperty>(count);
+      list = new List<BattleDropProperty>();
       for (int i = 0; i < count; ++i) {
          BattleDropProperty item;
          if(!Read(IS, out item)) {
@@ -416,7 +416,7 @@ public static class LootSlotSerializer {
    public static void Read(ViIStream IS, out List<LootSlot> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<LootSlot>();
          return;
       }
@@ -437,10 +437,10 @@ public static class LootSlotSerializer {
    public static bool Read(ViStringIStream IS, out List<LootSlot> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<LootSlot>(count);
+      list = new List<LootSlot>();
       for (int i = 0; i < count; ++i) {
          LootSlot item;
          if(!Read(IS, out item)) {
@@ -492,7 +492,7 @@ public static class ClearSpaceResultPropertySerializer {
    public static void Read(ViIStream IS, out List<ClearSpaceResultProperty> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<ClearSpaceResultProperty>();
          return;
       }
@@ -539,10 +539,10 @@ public static class ClearSpaceResultPropertySerializer {
    public static bool Read(ViStringIStream IS, out List<ClearSpaceResultProperty> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<ClearSpaceResultProperty>(count);
+      list = new List<ClearSpaceResultProperty>();
       for (int i = 0; i < count; ++i) {
          ClearSpaceResultProperty item;
          if(!Read(IS, out item)) {
@@ -596,7 +596,7 @@ public static class BuffPropertySerializer {
    public static void Read(ViIStream IS, out List<BuffProperty> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<BuffProperty>();
          return;
       }
@@ -650,10 +650,10 @@ public static class BuffPropertySerializer {
    public static bool Read(ViStringIStream IS, out List<BuffProperty> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<BuffProperty>(count);
+      list = new List<BuffProperty>();
       for (int i = 0; i < count; ++i) {
          BuffProperty item;
          if(!Read(IS, out item)) {
@@ -703,7 +703,7 @@ public static class ArtifactPropertySerializer {
    public static void Read(ViIStream IS, out List<ArtifactProperty> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<ArtifactProperty>();
          return;
       }
@@ -751,10 +751,10 @@ public static class ArtifactPropertySerializer {
    public static bool Read(ViStringIStream IS, out List<ArtifactProperty> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<ArtifactProperty>(count);
+      list = new List<ArtifactProperty>();
       for (int i = 0; i < count; ++i) {
          ArtifactProperty item;
          if(!Read(IS, out item)) {
@@ -794,7 +794,7 @@ public static class SpaceNPCPropertySerializer {
    public static void Read(ViIStream IS, out List<SpaceNPCProperty> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<SpaceNPCProperty>();
          return;
       }
@@ -827,10 +827,10 @@ public static class SpaceNPCPropertySerializer {
    public static bool Read(ViStringIStream IS, out List<SpaceNPCProperty> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<SpaceNPCProperty>(count);
+      list = new List<SpaceNPCProperty>();
       for (int i = 0; i < count; ++i) {
          SpaceNPCProperty item;
          if(!Read(IS, out item)) {
@@ -871,7 +871,7 @@ public static class ArenaDefencePropertySerializer {
    public static void Read(ViIStream IS, out List<ArenaDefenceProperty> list) {
       int count;
       IS.Read(out count);
-      if(count > IS.RemainLength) {
+      if(count < 0 || count > IS.RemainLength) {
          list = new List<ArenaDefenceProperty>();
          return;
       }
@@ -907,10 +907,10 @@ public static class ArenaDefencePropertySerializer {
    public static bool Read(ViStringIStream IS, out List<ArenaDefenceProperty> list) {
       list = null;
       int count;
-      if(!IS.Read(out count)) {
+      if(!IS.Read(out count) || count < 0) {
          return false;
       }
-      list = new List<ArenaDefenceProperty>(count);
+      list = new List<ArenaDefenceProperty>();
       for (int i = 0; i < count; ++i) {
          ArenaDefenceProperty item;
          if(!Read(IS, out item)) {
