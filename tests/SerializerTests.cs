@@ -85,6 +85,18 @@ public class SerializerTests
 	}
 
 	[Fact]
+	public void NegativeListCountGivesEmptyBinaryListAndFailsTextRead()
+	{
+		ViOStream OS = new ViOStream();
+		OS.Append(-1);
+		List<WudaoHeroProperty> list;
+
+		WudaoHeroPropertySerializer.Read(new ViIStream(OS.GetBuffer()), out list);
+		Assert.Empty(list);
+		Assert.False(WudaoHeroPropertySerializer.Read(new ViStringIStream("-1"), out list));
+	}
+
+	[Fact]
 	public void FailedTextListReadKeepsItemsReadSoFar()
 	{
 		List<RewardItems> list;
